@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,6 +56,15 @@ namespace AtsLibrarySample.Tests
 		public static void Press(Form messageBox, string text)
 		{
 			messageBox.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
+		}
+
+		/// <summary>
+		/// This gives the text of a message box; Mono's message box draws it and keeps it in a
+		/// private field.
+		/// </summary>
+		public static string Message(Form messageBox)
+		{
+			return (string)messageBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
 		}
 
 		public static string Output(Action action)
