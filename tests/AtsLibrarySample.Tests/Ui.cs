@@ -28,7 +28,7 @@ namespace AtsLibrarySample.Tests
 
 		/// <summary>
 		/// This runs the action; once a modal window is open, a timer hands it to onModal and then
-		/// closes it, unless onModal already did.
+		/// closes it, which does nothing where a button onModal pressed has closed it already.
 		/// </summary>
 		public static void Answer(Action action, Action<Form> onModal)
 		{
