@@ -60,8 +60,9 @@ namespace AtsLibrarySample
 			MainBoard.GetAutoLcdControl(ref OnOff, ref minute);
 			checkBoxAutoLcdControl.Checked = OnOff;
 			// The control accepts only 1 to 100 (its Minimum and default Maximum), so a minute
-			// value outside that range makes this assignment throw.
-			numericUpDownAutoLcdControlMinute.Value = minute;
+			// value outside that range is shown at the nearer limit.
+			numericUpDownAutoLcdControlMinute.Value = Math.Min(Math.Max(minute, numericUpDownAutoLcdControlMinute.Minimum),
+				numericUpDownAutoLcdControlMinute.Maximum);
 
 			GetMacAddress();
 		}
@@ -109,14 +110,15 @@ namespace AtsLibrarySample
 			CommaBlockString st = new CommaBlockString();
 			byte[] macAdr = new byte[6];
 			// The text is read in the same colon-separated form GetMacAddress writes, as six hex
-			// fields in order.
+			// fields in order. A missing or unreadable field sends nothing and shows Error.
+			bool parsed = true;
 			st.SetBlockCode(':');
 			st.Set(textBoxMacAddress.Text);
 			for (int i = 0; i < 6; i++)
 			{
-				st.GetHexBYTE(ref macAdr[i]);
+				parsed &= st.GetHexBYTE(ref macAdr[i]);
 			}
-			if ( MainBoard.SetMacAddress(macAdr) ){
+			if ( parsed && MainBoard.SetMacAddress(macAdr) ){
 				MessageBox.Show("O.K", "Set Mac Address");
 			}
 			else{

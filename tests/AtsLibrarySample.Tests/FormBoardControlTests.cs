@@ -49,6 +49,20 @@ namespace AtsLibrarySample.Tests
 		}
 
 		[Theory]
+		[InlineData(0, 1)]
+		[InlineData(101, 100)]
+		public void AnAutoLcdMinuteOutOfRangeOpensAtTheNearestLimit(int reported, int shown)
+		{
+			MainBoard.SetAutoLcdControl(false, reported);
+			using (FormBoardControl form = Open())
+			{
+				Assert.Equal(shown, Ui.Find<NumericUpDown>(form, "numericUpDownAutoLcdControlMinute").Value);
+				Assert.Equal(string.Format("MainBoard.SetAutoLcdControl(False, {0})\n", shown),
+					Ui.Output(() => Ui.Click(form, "buttonSetAutoLcdControl")));
+			}
+		}
+
+		[Theory]
 		[InlineData("Yes", "MainBoard.PowerReset()\n")]
 		[InlineData("No", "")]
 		public void PowerResetAsksFirst(string answer, string expected)
@@ -74,6 +88,7 @@ namespace AtsLibrarySample.Tests
 		[Theory]
 		[InlineData("0a:1b:2c:3d:4e:5f", "O.K")]
 		[InlineData("", "Error")]
+		[InlineData("0a:1b:2c", "Error")]
 		[InlineData("01:00:5e:00:00:01", "Error")]
 		public void SetMacAddressThenGetShowsTheStoredAddress(string typed, string message)
 		{
