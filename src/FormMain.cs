@@ -149,6 +149,7 @@ namespace AtsLibrarySample
 			// ShowDialog keeps the menu blocked until this screen is closed, so the menu opens one
 			// screen at a time.
 			formScada.ShowDialog();
+			formScada.Dispose();
 		}
 
 		private void buttonExtensionIO_Click(object sender, System.EventArgs e)
@@ -156,6 +157,7 @@ namespace AtsLibrarySample
 			FormIoCard formIoCard;
 			formIoCard = new FormIoCard();
 			formIoCard.ShowDialog();
+			formIoCard.Dispose();
 		}
 
 		private void menuItemFileExit_Click(object sender, System.EventArgs e)
@@ -172,6 +174,7 @@ namespace AtsLibrarySample
 			// from the board.
 			form = new FormBoardControl();
 			form.ShowDialog();		
+			form.Dispose();
 		}
 
 		private void buttonPwmTest_Click(object sender, System.EventArgs e)
@@ -181,6 +184,7 @@ namespace AtsLibrarySample
 			// CH1.
 			form = new FormPwmTest(0);
 			form.ShowDialog();	
+			form.Dispose();
 		
 		}
 
@@ -189,6 +193,7 @@ namespace AtsLibrarySample
 			FormPwmTest form;
 			form = new FormPwmTest(1);
 			form.ShowDialog();	
+			form.Dispose();
 		
 		}
 
